@@ -16,10 +16,7 @@ namespace MovieCentral
         /// object or null), and callers must inspect it before use.
         /// </summary>
         private object _Belongs_to_collection;
-        /// <summary>
-        /// Int holds amounts up to 2,147,483,647 only; the same range applies to revenue.
-        /// </summary>
-        private int _Budget;
+        private long _Budget;
         private List<Genre> _Genres;
         private string _Homepage;
         private int _Id;
@@ -36,7 +33,7 @@ namespace MovieCentral
         /// fails deserialization; parse it where it is shown.
         /// </summary>
         private string _Release_date;
-        private int _Revenue;
+        private long _Revenue;
         /// <summary>
         /// Whole minutes, for example 142 is 2 h 22 min; 0 when the service has no runtime.
         /// </summary>
@@ -64,7 +61,7 @@ namespace MovieCentral
             get => _Belongs_to_collection;
             set => _Belongs_to_collection = value;
         }
-        public int budget
+        public long budget
         {
             get => _Budget;
             set => _Budget = value;
@@ -132,7 +129,7 @@ namespace MovieCentral
             get => _Release_date;
             set => _Release_date = value;
         }
-        public int revenue
+        public long revenue
         {
             get => _Revenue;
             set => _Revenue = value;
